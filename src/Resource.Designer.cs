@@ -1,5 +1,7 @@
 #pragma warning disable 1591
 
+[assembly: global::Android.Runtime.ResourceDesignerAttribute("guess_youtubers.Droid.Resource", IsApplication=true)]
+
 namespace guess_youtubers.Droid {
 	
 	
@@ -534,8 +536,17 @@ namespace guess_youtubers.Droid {
 			// aapt resource value: 0x7f0a001b
 			public const int beginning = 2131492891;
 			
+			// aapt resource value: 0x7f0a00b8
+			public const int bg = 2131493048;
+			
 			// aapt resource value: 0x7f0a002a
 			public const int bottom = 2131492906;
+			
+			// aapt resource value: 0x7f0a00ba
+			public const int btn_ok = 2131493050;
+			
+			// aapt resource value: 0x7f0a00b3
+			public const int btn_start_search = 2131493043;
 			
 			// aapt resource value: 0x7f0a0091
 			public const int button1 = 2131493009;
@@ -771,6 +782,9 @@ namespace guess_youtubers.Droid {
 			// aapt resource value: 0x7f0a009b
 			public const int play_pause = 2131493019;
 			
+			// aapt resource value: 0x7f0a00bb
+			public const int progressBar = 2131493051;
+			
 			// aapt resource value: 0x7f0a00b0
 			public const int progressBar1 = 2131493040;
 			
@@ -782,6 +796,12 @@ namespace guess_youtubers.Droid {
 			
 			// aapt resource value: 0x7f0a0051
 			public const int radio = 2131492945;
+			
+			// aapt resource value: 0x7f0a00b7
+			public const int rel_background_multi_prop = 2131493047;
+			
+			// aapt resource value: 0x7f0a00b6
+			public const int rel_prop_multi = 2131493046;
 			
 			// aapt resource value: 0x7f0a008b
 			public const int relativeLayout1 = 2131493003;
@@ -854,6 +874,12 @@ namespace guess_youtubers.Droid {
 			
 			// aapt resource value: 0x7f0a007f
 			public const int seekBar2 = 2131492991;
+			
+			// aapt resource value: 0x7f0a00b5
+			public const int seekBar2_players = 2131493045;
+			
+			// aapt resource value: 0x7f0a00b4
+			public const int seekBar3_time = 2131493044;
 			
 			// aapt resource value: 0x7f0a0065
 			public const int select_dialog_listview = 2131492965;
@@ -954,6 +980,12 @@ namespace guess_youtubers.Droid {
 			// aapt resource value: 0x7f0a0045
 			public const int topPanel = 2131492933;
 			
+			// aapt resource value: 0x7f0a00b1
+			public const int txt_beginming = 2131493041;
+			
+			// aapt resource value: 0x7f0a00b9
+			public const int txt_desc = 2131493049;
+			
 			// aapt resource value: 0x7f0a0088
 			public const int txt_goodanswers = 2131493000;
 			
@@ -962,6 +994,9 @@ namespace guess_youtubers.Droid {
 			
 			// aapt resource value: 0x7f0a006a
 			public const int txt_player = 2131492970;
+			
+			// aapt resource value: 0x7f0a00b2
+			public const int txt_players = 2131493042;
 			
 			// aapt resource value: 0x7f0a0083
 			public const int txt_question = 2131492995;
@@ -1151,6 +1186,9 @@ namespace guess_youtubers.Droid {
 			// aapt resource value: 0x7f030028
 			public const int mr_media_route_list_item = 2130903080;
 			
+			// aapt resource value: 0x7f030037
+			public const int multi_prop = 2130903095;
+			
 			// aapt resource value: 0x7f030029
 			public const int notification_media_action = 2130903081;
 			
@@ -1198,6 +1236,404 @@ namespace guess_youtubers.Droid {
 			}
 			
 			private Layout() {
+			}
+		}
+		
+		public class Raw {
+			
+			// aapt resource value: 0x7f040000
+			public const int cz_1 = 2130968576;
+			
+			// aapt resource value: 0x7f040001
+			public const int cz_10 = 2130968577;
+			
+			// aapt resource value: 0x7f040002
+			public const int cz_11 = 2130968578;
+			
+			// aapt resource value: 0x7f040003
+			public const int cz_12 = 2130968579;
+			
+			// aapt resource value: 0x7f040004
+			public const int cz_13 = 2130968580;
+			
+			// aapt resource value: 0x7f040005
+			public const int cz_14 = 2130968581;
+			
+			// aapt resource value: 0x7f040006
+			public const int cz_15 = 2130968582;
+			
+			// aapt resource value: 0x7f040007
+			public const int cz_16 = 2130968583;
+			
+			// aapt resource value: 0x7f040008
+			public const int cz_17 = 2130968584;
+			
+			// aapt resource value: 0x7f040009
+			public const int cz_18 = 2130968585;
+			
+			// aapt resource value: 0x7f04000a
+			public const int cz_19 = 2130968586;
+			
+			// aapt resource value: 0x7f04000b
+			public const int cz_2 = 2130968587;
+			
+			// aapt resource value: 0x7f04000c
+			public const int cz_20 = 2130968588;
+			
+			// aapt resource value: 0x7f04000d
+			public const int cz_21 = 2130968589;
+			
+			// aapt resource value: 0x7f04000e
+			public const int cz_22 = 2130968590;
+			
+			// aapt resource value: 0x7f04000f
+			public const int cz_23 = 2130968591;
+			
+			// aapt resource value: 0x7f040010
+			public const int cz_24 = 2130968592;
+			
+			// aapt resource value: 0x7f040011
+			public const int cz_25 = 2130968593;
+			
+			// aapt resource value: 0x7f040012
+			public const int cz_26 = 2130968594;
+			
+			// aapt resource value: 0x7f040013
+			public const int cz_27 = 2130968595;
+			
+			// aapt resource value: 0x7f040014
+			public const int cz_28 = 2130968596;
+			
+			// aapt resource value: 0x7f040015
+			public const int cz_29 = 2130968597;
+			
+			// aapt resource value: 0x7f040016
+			public const int cz_3 = 2130968598;
+			
+			// aapt resource value: 0x7f040017
+			public const int cz_30 = 2130968599;
+			
+			// aapt resource value: 0x7f040018
+			public const int cz_31 = 2130968600;
+			
+			// aapt resource value: 0x7f040019
+			public const int cz_32 = 2130968601;
+			
+			// aapt resource value: 0x7f04001a
+			public const int cz_33 = 2130968602;
+			
+			// aapt resource value: 0x7f04001b
+			public const int cz_34 = 2130968603;
+			
+			// aapt resource value: 0x7f04001c
+			public const int cz_35 = 2130968604;
+			
+			// aapt resource value: 0x7f04001d
+			public const int cz_36 = 2130968605;
+			
+			// aapt resource value: 0x7f04001e
+			public const int cz_37 = 2130968606;
+			
+			// aapt resource value: 0x7f04001f
+			public const int cz_38 = 2130968607;
+			
+			// aapt resource value: 0x7f040020
+			public const int cz_39 = 2130968608;
+			
+			// aapt resource value: 0x7f040021
+			public const int cz_4 = 2130968609;
+			
+			// aapt resource value: 0x7f040022
+			public const int cz_40 = 2130968610;
+			
+			// aapt resource value: 0x7f040023
+			public const int cz_41 = 2130968611;
+			
+			// aapt resource value: 0x7f040024
+			public const int cz_42 = 2130968612;
+			
+			// aapt resource value: 0x7f040025
+			public const int cz_43 = 2130968613;
+			
+			// aapt resource value: 0x7f040026
+			public const int cz_44 = 2130968614;
+			
+			// aapt resource value: 0x7f040027
+			public const int cz_45 = 2130968615;
+			
+			// aapt resource value: 0x7f040028
+			public const int cz_46 = 2130968616;
+			
+			// aapt resource value: 0x7f040029
+			public const int cz_47 = 2130968617;
+			
+			// aapt resource value: 0x7f04002a
+			public const int cz_48 = 2130968618;
+			
+			// aapt resource value: 0x7f04002b
+			public const int cz_49 = 2130968619;
+			
+			// aapt resource value: 0x7f04002c
+			public const int cz_5 = 2130968620;
+			
+			// aapt resource value: 0x7f04002d
+			public const int cz_50 = 2130968621;
+			
+			// aapt resource value: 0x7f04002e
+			public const int cz_51 = 2130968622;
+			
+			// aapt resource value: 0x7f04002f
+			public const int cz_52 = 2130968623;
+			
+			// aapt resource value: 0x7f040030
+			public const int cz_53 = 2130968624;
+			
+			// aapt resource value: 0x7f040031
+			public const int cz_54 = 2130968625;
+			
+			// aapt resource value: 0x7f040032
+			public const int cz_55 = 2130968626;
+			
+			// aapt resource value: 0x7f040033
+			public const int cz_56 = 2130968627;
+			
+			// aapt resource value: 0x7f040034
+			public const int cz_57 = 2130968628;
+			
+			// aapt resource value: 0x7f040035
+			public const int cz_6 = 2130968629;
+			
+			// aapt resource value: 0x7f040036
+			public const int cz_7 = 2130968630;
+			
+			// aapt resource value: 0x7f040037
+			public const int cz_8 = 2130968631;
+			
+			// aapt resource value: 0x7f040038
+			public const int cz_9 = 2130968632;
+			
+			// aapt resource value: 0x7f040039
+			public const int en_1 = 2130968633;
+			
+			// aapt resource value: 0x7f04003a
+			public const int en_10 = 2130968634;
+			
+			// aapt resource value: 0x7f04003b
+			public const int en_11 = 2130968635;
+			
+			// aapt resource value: 0x7f04003c
+			public const int en_12 = 2130968636;
+			
+			// aapt resource value: 0x7f04003d
+			public const int en_13 = 2130968637;
+			
+			// aapt resource value: 0x7f04003e
+			public const int en_14 = 2130968638;
+			
+			// aapt resource value: 0x7f04003f
+			public const int en_15 = 2130968639;
+			
+			// aapt resource value: 0x7f040040
+			public const int en_16 = 2130968640;
+			
+			// aapt resource value: 0x7f040041
+			public const int en_17 = 2130968641;
+			
+			// aapt resource value: 0x7f040042
+			public const int en_18 = 2130968642;
+			
+			// aapt resource value: 0x7f040043
+			public const int en_19 = 2130968643;
+			
+			// aapt resource value: 0x7f040044
+			public const int en_2 = 2130968644;
+			
+			// aapt resource value: 0x7f040045
+			public const int en_20 = 2130968645;
+			
+			// aapt resource value: 0x7f040046
+			public const int en_3 = 2130968646;
+			
+			// aapt resource value: 0x7f040047
+			public const int en_4 = 2130968647;
+			
+			// aapt resource value: 0x7f040048
+			public const int en_5 = 2130968648;
+			
+			// aapt resource value: 0x7f040049
+			public const int en_6 = 2130968649;
+			
+			// aapt resource value: 0x7f04004a
+			public const int en_7 = 2130968650;
+			
+			// aapt resource value: 0x7f04004b
+			public const int en_8 = 2130968651;
+			
+			// aapt resource value: 0x7f04004c
+			public const int en_9 = 2130968652;
+			
+			static Raw() {
+				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
+			}
+			
+			private Raw() {
+			}
+		}
+		
+		public class String {
+			
+			// aapt resource value: 0x7f050000
+			public const int cz_1 = 2131034112;
+			
+			// aapt resource value: 0x7f050001
+			public const int cz_10 = 2131034113;
+			
+			// aapt resource value: 0x7f050002
+			public const int cz_11 = 2131034114;
+			
+			// aapt resource value: 0x7f050003
+			public const int cz_12 = 2131034115;
+			
+			// aapt resource value: 0x7f050004
+			public const int cz_13 = 2131034116;
+			
+			// aapt resource value: 0x7f050005
+			public const int cz_14 = 2131034117;
+			
+			// aapt resource value: 0x7f050006
+			public const int cz_15 = 2131034118;
+			
+			// aapt resource value: 0x7f050007
+			public const int cz_16 = 2131034119;
+			
+			// aapt resource value: 0x7f050008
+			public const int cz_17 = 2131034120;
+			
+			// aapt resource value: 0x7f050009
+			public const int cz_19 = 2131034121;
+			
+			// aapt resource value: 0x7f05000a
+			public const int cz_2 = 2131034122;
+			
+			// aapt resource value: 0x7f05000b
+			public const int cz_20 = 2131034123;
+			
+			// aapt resource value: 0x7f05000c
+			public const int cz_21 = 2131034124;
+			
+			// aapt resource value: 0x7f05000d
+			public const int cz_22 = 2131034125;
+			
+			// aapt resource value: 0x7f05000e
+			public const int cz_23 = 2131034126;
+			
+			// aapt resource value: 0x7f05000f
+			public const int cz_24 = 2131034127;
+			
+			// aapt resource value: 0x7f050010
+			public const int cz_25 = 2131034128;
+			
+			// aapt resource value: 0x7f050011
+			public const int cz_26 = 2131034129;
+			
+			// aapt resource value: 0x7f050012
+			public const int cz_27 = 2131034130;
+			
+			// aapt resource value: 0x7f050013
+			public const int cz_3 = 2131034131;
+			
+			// aapt resource value: 0x7f050014
+			public const int cz_4 = 2131034132;
+			
+			// aapt resource value: 0x7f050015
+			public const int cz_5 = 2131034133;
+			
+			// aapt resource value: 0x7f050016
+			public const int cz_6 = 2131034134;
+			
+			// aapt resource value: 0x7f050017
+			public const int cz_7 = 2131034135;
+			
+			// aapt resource value: 0x7f050018
+			public const int cz_8 = 2131034136;
+			
+			// aapt resource value: 0x7f050019
+			public const int cz_9 = 2131034137;
+			
+			// aapt resource value: 0x7f05001a
+			public const int en_1 = 2131034138;
+			
+			// aapt resource value: 0x7f05001b
+			public const int en_10 = 2131034139;
+			
+			// aapt resource value: 0x7f05001c
+			public const int en_11 = 2131034140;
+			
+			// aapt resource value: 0x7f05001d
+			public const int en_12 = 2131034141;
+			
+			// aapt resource value: 0x7f05001e
+			public const int en_13 = 2131034142;
+			
+			// aapt resource value: 0x7f05001f
+			public const int en_14 = 2131034143;
+			
+			// aapt resource value: 0x7f050020
+			public const int en_15 = 2131034144;
+			
+			// aapt resource value: 0x7f050021
+			public const int en_16 = 2131034145;
+			
+			// aapt resource value: 0x7f050022
+			public const int en_17 = 2131034146;
+			
+			// aapt resource value: 0x7f050023
+			public const int en_2 = 2131034147;
+			
+			// aapt resource value: 0x7f050024
+			public const int en_3 = 2131034148;
+			
+			// aapt resource value: 0x7f050025
+			public const int en_4 = 2131034149;
+			
+			// aapt resource value: 0x7f050026
+			public const int en_5 = 2131034150;
+			
+			// aapt resource value: 0x7f050027
+			public const int en_6 = 2131034151;
+			
+			// aapt resource value: 0x7f050028
+			public const int en_8 = 2131034152;
+			
+			// aapt resource value: 0x7f050029
+			public const int en_9 = 2131034153;
+			
+			// aapt resource value: 0x7f05002a
+			public const int gm_s_finis = 2131034154;
+			
+			// aapt resource value: 0x7f05002b
+			public const int gm_s_sel_next = 2131034155;
+			
+			// aapt resource value: 0x7f05002c
+			public const int gm_tutor_s1 = 2131034156;
+			
+			// aapt resource value: 0x7f05002d
+			public const int gm_tutor_s2 = 2131034157;
+			
+			// aapt resource value: 0x7f05002e
+			public const int gm_tutor_s3 = 2131034158;
+			
+			// aapt resource value: 0x7f05002f
+			public const int txt_players = 2131034159;
+			
+			// aapt resource value: 0x7f050030
+			public const int txt_time = 2131034160;
+			
+			static String() {
+				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
+			}
+			
+			private String() {
 			}
 		}
 	}
