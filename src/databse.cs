@@ -175,10 +175,7 @@ namespace guess_youtubers.Droid
                 case 12:
                     return new int[] { 15,	36,	64,	115,	163,	172,	224,	273,305 };
                 case 13:
-                    // This list contains 153, which is also listed under creator 9. The reverse
-                    // lookup returns creator 9 for that clip, because lower numbers are checked
-                    // first.
-                    return new int[] { 16,	65,	105,	123,	154,	194,	234,153 };
+                    return new int[] { 16,	65,	105,	123,	154,	194,	234 };
                 case 14:
                     return new int[] { 17,	59,	133,	155,	204,	235,	265,	284,	322 };
                 case 15:
