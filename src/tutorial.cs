@@ -132,6 +132,12 @@ namespace guess_youtubers.Droid
     }
 
 
+    public override void OnDestroyView()
+    {
+      base.OnDestroyView();
+      _player.Release();
+    }
+
     public void preapertut()
     {
       if (cislotut == 1)

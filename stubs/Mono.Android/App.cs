@@ -80,6 +80,10 @@ namespace Android.App
         }
 
         public virtual View OnCreateView(LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState) => null;
+
+        public virtual void OnDestroyView()
+        {
+        }
     }
 
     public class FragmentManager
@@ -116,6 +120,7 @@ namespace Android.App
                 added.Remove(id);
             }
             fragment.View?.Parent?.RemoveView(fragment.View);
+            fragment.OnDestroyView();
         }
     }
 

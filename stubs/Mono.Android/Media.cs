@@ -34,5 +34,10 @@ namespace Android.Media
             IsPlaying = true;
             Started?.Invoke(this);
         }
+
+        public void Release()
+        {
+            IsPlaying = false;
+        }
     }
 }
