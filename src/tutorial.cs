@@ -70,7 +70,7 @@ namespace guess_youtubers.Droid
 
     public override View OnCreateView(LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState)
     {
-      var view = inflater.Inflate(2130903094, container, false);
+      var view = inflater.Inflate(Resource.Layout.tutorial, container, false);
 
       view.Click += (object sender, EventArgs e) =>
                         {
