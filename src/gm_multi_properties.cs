@@ -87,16 +87,16 @@ namespace guess_youtubers.Droid
                 }
             };
 
-            RelativeLayout background = view.FindViewById<RelativeLayout>(Resource.Id.rel_prop_multi);
-            RelativeLayout background2 = view.FindViewById<RelativeLayout>(Resource.Id.rel_background_multi_prop);
+            RelativeLayout panel = view.FindViewById<RelativeLayout>(Resource.Id.rel_prop_multi);
+            RelativeLayout background = view.FindViewById<RelativeLayout>(Resource.Id.rel_background_multi_prop);
 
             // An empty handler that consumes taps on the panel itself, so they do not reach the
             // outer background, which closes the fragment.
-            background.Click += delegate
+            panel.Click += delegate
             {
             };
 
-            background2.Click += delegate
+            background.Click += delegate
             {
                 main.closeFragment();
             };
